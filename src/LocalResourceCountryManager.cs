@@ -14,7 +14,7 @@ namespace GeoGeo.LocalResources
         /// <summary>
         /// Returns the embedded flag for a three-letter code, or null when the assembly holds no
         /// matching resource. The caller owns the returned stream and must dispose it. A null code
-        /// throws at ToUpper before any lookup.
+        /// throws at ToUpperInvariant before any lookup.
         /// </summary>
         public static Stream? GetFlagSvg(string countryAlpha3Code)
         {
@@ -24,10 +24,11 @@ namespace GeoGeo.LocalResources
             // Embedded resource names are the default namespace plus the folder path joined with
             // dots. Moving the SVG files out of the "countries" folder, or renaming the namespace,
             // changes this prefix and every lookup returns null.
-            string resourceName = $"GeoGeo.LocalResources.countries.{countryAlpha3Code.ToUpper()}.svg";
-            // Manifest resource lookup is case-sensitive, so the code is upper-cased first and
-            // "ita" and "ITA" both resolve to "GeoGeo.LocalResources.countries.ITA.svg". A code
-            // with no embedded SVG yields null rather than an exception.
+            string resourceName = $"GeoGeo.LocalResources.countries.{countryAlpha3Code.ToUpperInvariant()}.svg";
+            // Manifest resource lookup is case-sensitive, so the code is upper-cased first, free of
+            // the current culture, and "ita" and "ITA" both resolve to
+            // "GeoGeo.LocalResources.countries.ITA.svg". A code with no embedded SVG yields null
+            // rather than an exception.
             Stream? resourceStream = assembly.GetManifestResourceStream(resourceName);
 
             return resourceStream;
@@ -96,7 +97,6 @@ namespace GeoGeo.LocalResources
             countryDictionary.Add(new KeyValuePair<string, string>("AR", "AR - Argentina"));
             countryDictionary.Add(new KeyValuePair<string, string>("AM", "AM - Armenia"));
             countryDictionary.Add(new KeyValuePair<string, string>("AW", "AW - Aruba"));
-            countryDictionary.Add(new KeyValuePair<string, string>("BQ", "BQ - Isole BES"));
             countryDictionary.Add(new KeyValuePair<string, string>("AU", "AU - Australia"));
             countryDictionary.Add(new KeyValuePair<string, string>("AZ", "AZ - Azerbaijan"));
             countryDictionary.Add(new KeyValuePair<string, string>("BS", "BS - Bahamas"));
@@ -109,8 +109,8 @@ namespace GeoGeo.LocalResources
             countryDictionary.Add(new KeyValuePair<string, string>("BM", "BM - Bermuda"));
             countryDictionary.Add(new KeyValuePair<string, string>("BT", "BT - Bhutan"));
             countryDictionary.Add(new KeyValuePair<string, string>("BO", "BO - Bolivia"));
-            // Entries are kept in insertion order and keys are not checked for uniqueness. BQ is
-            // added here and again above with a different label, so callers see both.
+            // Entries are kept in insertion order and keys are not checked for uniqueness, so each
+            // code is added once.
             countryDictionary.Add(new KeyValuePair<string, string>("BQ", "BQ - Bonaire, Sint Eustatius and Saba"));
             countryDictionary.Add(new KeyValuePair<string, string>("BA", "BA - Bosnia-Herz."));
             countryDictionary.Add(new KeyValuePair<string, string>("BW", "BW - Botswana"));
