@@ -29,9 +29,7 @@ namespace GeoGeo.LocalResources
             // the current culture, and "ita" and "ITA" both resolve to
             // "GeoGeo.LocalResources.countries.ITA.svg". A code with no embedded SVG yields null
             // rather than an exception.
-            Stream? resourceStream = assembly.GetManifestResourceStream(resourceName);
-
-            return resourceStream;
+            return assembly.GetManifestResourceStream(resourceName);
         }
 
         /// <summary>
